@@ -34,10 +34,9 @@ public class CameraMoveScript : MonoBehaviour {
 				
 		yield return new WaitForSeconds(0f);
 		
-    	iTween.MoveTo(gameObject, iTween.Hash("position",HelpPos.transform.position,"easeType","linear", "speed", 5f));
+    	iTween.MoveTo(gameObject, iTween.Hash("position",HelpPos.transform.position,"easeType","linear", "time", 3f));
 	
 	
-		// The wait is fixed, not tied to the tween, so a distant HelpPos may not be reached.
 		yield return new WaitForSeconds(3f);
 		
 		GP.SetActive(true);
